@@ -7,18 +7,20 @@ namespace Domain.Tests
 {
     public class NotificationTests
     {
+        // Records each notification with the value the handler reads at that moment.
         private static List<string> Watch(BasicBO bo)
         {
-            var names = new List<string>();
-            bo.PropertyChanged += (sender, e) => names.Add(e.PropertyName);
-            return names;
+            var seen = new List<string>();
+            bo.PropertyChanged += (sender, e) =>
+                seen.Add(e.PropertyName + "=" + sender.GetType().GetProperty(e.PropertyName).GetValue(sender));
+            return seen;
         }
 
         [Fact]
-        public void CfopBO_NotifiesOnceByPropertyName()
+        public void CfopBO_NotifiesOnceByPropertyNameWithNewValue()
         {
             var cfop = new CfopBO();
-            var names = Watch(cfop);
+            var seen = Watch(cfop);
             cfop.Nome = "Venda";
             cfop.ForaDoEstado = true;
             cfop.UtilizavelEmNFSe = true;
@@ -27,18 +29,19 @@ namespace Domain.Tests
             cfop.CreditoIcmsST = true;
             cfop.CreditoIpi = true;
             cfop.Natureza = "Saida";
-            Assert.Equal(new[] { "Nome", "ForaDoEstado", "UtilizavelEmNFSe", "UtilizavelEmCTe",
-                "CreditoIcms", "CreditoIcmsST", "CreditoIpi", "Natureza" }, names);
+            Assert.Equal(new[] { "Nome=Venda", "ForaDoEstado=True", "UtilizavelEmNFSe=True",
+                "UtilizavelEmCTe=True", "CreditoIcms=True", "CreditoIcmsST=True", "CreditoIpi=True",
+                "Natureza=Saida" }, seen);
         }
 
         [Fact]
-        public void UnidadeDaFederacaoBO_NotifiesOnceByPropertyName()
+        public void UnidadeDaFederacaoBO_NotifiesOnceByPropertyNameWithNewValue()
         {
             var uf = new UnidadeDaFederacaoBO();
-            var names = Watch(uf);
+            var seen = Watch(uf);
             uf.Sigla = "SP";
             uf.Nome = "Sao Paulo";
-            Assert.Equal(new[] { "Sigla", "Nome" }, names);
+            Assert.Equal(new[] { "Sigla=SP", "Nome=Sao Paulo" }, seen);
         }
 
         [Fact]
@@ -46,33 +49,19 @@ namespace Domain.Tests
         {
             var cfop = new CfopBO { Nome = "venda", CreditoIpi = true };
             var uf = new UnidadeDaFederacaoBO { Sigla = "sp" };
-            var cfopNames = Watch(cfop);
-            var ufNames = Watch(uf);
+            var cfopSeen = Watch(cfop);
+            var ufSeen = Watch(uf);
             cfop.Nome = "venda";
             cfop.CreditoIpi = true;
             cfop.Natureza = null;
             uf.Sigla = "sp";
             uf.Nome = null;
-            Assert.Empty(cfopNames);
-            Assert.Empty(ufNames);
+            Assert.Empty(cfopSeen);
+            Assert.Empty(ufSeen);
             cfop.Nome = "Venda";
             uf.Sigla = "SP";
-            Assert.Equal(new[] { "Nome" }, cfopNames);
-            Assert.Equal(new[] { "Sigla" }, ufNames);
-        }
-
-        [Fact]
-        public void HandlerSeesNewValue()
-        {
-            var cfop = new CfopBO();
-            var uf = new UnidadeDaFederacaoBO();
-            string cfopSeen = null, ufSeen = null;
-            cfop.PropertyChanged += (sender, e) => cfopSeen = cfop.Nome;
-            uf.PropertyChanged += (sender, e) => ufSeen = uf.Sigla;
-            cfop.Nome = "Venda";
-            uf.Sigla = "SP";
-            Assert.Equal("Venda", cfopSeen);
-            Assert.Equal("SP", ufSeen);
+            Assert.Equal(new[] { "Nome=Venda" }, cfopSeen);
+            Assert.Equal(new[] { "Sigla=SP" }, ufSeen);
         }
     }
 }
