@@ -42,19 +42,15 @@ namespace Domain.ContabilidadeGerencial
             }
         }
 
-        private bool _utilizavelEmNFSE;
-        /// <summary>
-        /// The backing field's spelling differs in case from the property name. The field is only
-        /// reached through this property.
-        /// </summary>
+        private bool _utilizavelEmNFSe;
         public bool UtilizavelEmNFSe
         {
-            get => _utilizavelEmNFSE;
+            get => _utilizavelEmNFSe;
             set
             {
-                if (_utilizavelEmNFSE == value)
+                if (_utilizavelEmNFSe == value)
                     return;
-                _utilizavelEmNFSE = value;
+                _utilizavelEmNFSe = value;
                 OnModelChanged(CfopFields.UtilizavelEmNFSe);
             }
         }
