@@ -1,9 +1,7 @@
 using System;
-using Domain;
 
 namespace Domain.Financeiro {
-	public
-	class UnidadeDaFederacaoBO : BasicBO {
+	public class UnidadeDaFederacaoBO : BasicBO {
 		#region Fields
 		private string sigla;
 
